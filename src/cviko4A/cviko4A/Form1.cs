@@ -76,8 +76,7 @@ namespace cviko4A
 	int uhol,smer;
 	double px;
 	int pocuhlov=18;
-	Graphics g=null; 
-	g=pictureBox1.CreateGraphics();
+	Graphics g=pictureBox1.CreateGraphics();
 	double x1,x2,y1,y2,r1,r2,r3;
 	double xa,ya,xb,yb;
 	Pen pero = new Pen(Color.Black);
